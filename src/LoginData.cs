@@ -11,9 +11,17 @@ public class LoginData : MonoBehaviour
 	public string nome;
 	public string escola_nome;
 
+	static LoginData instancia; // O LoginData que fica entre as cenas
+
 	public void Start()
 	{
-		// Adds to a static list, so every Start call appends two more entries.
+		// When the scene is loaded again, the LoginData kept from before stays and this one goes.
+		if (instancia != null)
+		{
+			Destroy(gameObject);
+			return;
+		}
+		instancia = this;
 		responsavel = new Responsavel("Ana Exemplo", "ana@mail.example");
 		responsavel.escola = new Escola("1", "Escola Alfa", "SC", "Porto Uniao");
 		Responsavel.list_responsavel.Add(responsavel);

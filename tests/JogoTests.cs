@@ -37,6 +37,14 @@ public class JogoTests
 		Assert.Equal("Escola Beta", dados.escola_nome);
 		Assert.Equal("Ana Exemplo", Responsavel.getResponsavelByEscola("Escola Alfa").nome);
 		Assert.Null(Responsavel.getResponsavelByEscola("Escola Gama"));
+
+		// The login scene loaded again: the first LoginData stays, with no teacher added twice.
+		GameObject de_novo = new GameObject("LoginData");
+		de_novo.AddComponent<LoginData>();
+		de_novo.SendMessage("Start");
+		Assert.Equal(2, Responsavel.list_responsavel.Count);
+		Assert.Empty(de_novo.GetComponentsInChildren<LoginData>(true));
+		Assert.Equal("Escola Beta", dados.escola_nome);
 	}
 
 	[Fact]

@@ -13,13 +13,19 @@ namespace UnityEngine
 	{
 		// With no scenes to unload, nothing is destroyed here.
 		public static void DontDestroyOnLoad(Object target) { }
+
+		// Destroys a GameObject: its components are dropped, so they are found no more.
+		public static void Destroy(Object obj)
+		{
+			(obj as GameObject)?.components.Clear();
+		}
 	}
 
 	public class GameObject : Object
 	{
 		public string name;
 		public List<GameObject> children = new List<GameObject>();
-		List<Component> components = new List<Component>();
+		internal List<Component> components = new List<Component>();
 
 		public GameObject(string name)
 		{
