@@ -60,14 +60,12 @@ public class Controle_fases : MonoBehaviour
 	int analisaCheackPoints()
 	{
 		string str = CheackPoint.readFile();
-		// This array is discarded; the count uses whatever length the file text has.
-		char[] chckpoint = new char[10];
-		chckpoint = str.ToCharArray();
+		char[] checkpoint = str.ToCharArray();
 		int total = 0;
-		for (int i=0; i < chckpoint.Length;i++)
+		for (int i=0; i < checkpoint.Length;i++)
 		{
 			// Counts every '1' anywhere in the text, not only a leading run of them.
-			if (chckpoint[i].Equals('1'))
+			if (checkpoint[i].Equals('1'))
 			{
 				total++;
 			}
