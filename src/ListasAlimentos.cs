@@ -12,10 +12,10 @@ public class ListasAlimentos
 	/// <summary>
 	/// Takes In, Pro, Ultra in that order, unlike the field declaration order.
 	/// </summary>
-	public ListasAlimentos(List<int> l1, List<int> l2, List<int> l3)
+	public ListasAlimentos(List<int> listaIn, List<int> listaPro, List<int> listaUltra)
 	{
-		listaAlimentosIn = l1;
-		listaAlimentosPro = l2;
-		listaAlimentosUltra = l3;
+		listaAlimentosIn = listaIn;
+		listaAlimentosPro = listaPro;
+		listaAlimentosUltra = listaUltra;
 	}
 }
