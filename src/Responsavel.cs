@@ -39,12 +39,12 @@ public class Responsavel
 
     public static Responsavel getResponsavelByEscola(string escola_name)
 	{
-		foreach (Responsavel tur in list_responsavel)
+		foreach (Responsavel responsavel in list_responsavel)
 		{
 			// Throws if any listed entry has no escola set.
-			if (escola_name.Equals(tur.escola.getName()))
+			if (escola_name.Equals(responsavel.escola.getName()))
 			{
-				return tur;
+				return responsavel;
 			}
 		}
 		return null;
