@@ -46,8 +46,7 @@ public class Turma
 	{
 		foreach (Jogador jog in list_jogadores)
 		{
-            string completo = jog.getNomeCompleto();
-			if (str.Equals(completo))
+			if (str.Equals(jog.getNomeCompleto()))
 			{
 				return jog;
 			}
